@@ -1,0 +1,7 @@
+namespace ElneTra.SmartBrowser.Mui {
+    /// <summary>
+    /// Empty marker class named after the project.
+    /// </summary>
+    public class SmartBrowserMuiHack {
+    }
+}
