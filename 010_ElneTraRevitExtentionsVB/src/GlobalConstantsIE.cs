@@ -1,13 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ElneTra.Utilities;
-using ElneTra.MepUtils;
-using Autodesk.Revit.DB;
-using ElneTra.Geometry;
-using Autodesk.Revit.DB.Plumbing;
-using ElneTra.Common;
-using ElneTra.ElementExtentions;
-using ElneTra.Revit.UnitUtilities;
 using System.Reflection.Metadata.Ecma335;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.ProgressBar;
 

@@ -1,0 +1,10 @@
+namespace ElneTra.GeometryAnalyzer.Models
+{
+    public class CutInfo
+    {
+    }
+
+    public class FaceInfo
+    {
+    }
+}

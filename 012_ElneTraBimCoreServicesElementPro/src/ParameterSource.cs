@@ -1,0 +1,7 @@
+namespace ElneTra.BimCore.Enums;
+
+public enum ParameterSource
+{
+    None,
+    Instance
+}

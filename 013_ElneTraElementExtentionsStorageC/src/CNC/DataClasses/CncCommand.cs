@@ -1,0 +1,6 @@
+namespace ElneTra.ElementExtentions.StorageClasses.CNC.DataClasses
+{
+    public enum CncCommand
+    {
+    }
+}
