@@ -1,6 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using Ac.Mui;
+using Localization = Ac.Mui.Localization;
 
 namespace ElneTra.CommonControls.UI.Ordering
 {

@@ -1,0 +1,11 @@
+using System.Windows.Controls;
+
+namespace ElneTra.BimTreeCore.UI.QuickHide.Views;
+
+public partial class QuickHideTreeView : UserControl
+{
+    public QuickHideTreeView()
+    {
+        InitializeComponent();
+    }
+}
