@@ -1,5 +1,4 @@
 using Autodesk.Revit.DB;
-using ElneTra.CncUtils.Application.ServiceBase.FileNameProviders;
 using ElneTra.CncUtils.Model.FileNamimg.Providers;
 
 namespace ElneTra.CncWood.Service.CncDataFormat

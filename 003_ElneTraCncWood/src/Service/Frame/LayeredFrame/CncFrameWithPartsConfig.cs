@@ -1,5 +1,4 @@
 using ElneTra.CncWood.ExporterConfiguration;
-using ElneTra.Repository;
 using System.Collections.Generic;
 using Autodesk.Revit.DB;
 
