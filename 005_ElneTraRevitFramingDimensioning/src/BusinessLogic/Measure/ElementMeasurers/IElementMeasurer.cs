@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+using Autodesk.Revit.DB;
+
+namespace ElneTra.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasurers;
+
+public interface IElementMeasurer<T>
+{
+    IEnumerable<Dimension> Measure(T item);
+}

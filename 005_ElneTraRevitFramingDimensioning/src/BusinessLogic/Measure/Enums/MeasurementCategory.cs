@@ -1,0 +1,8 @@
+namespace ElneTra.Revit.FramingDimensioning.BusinessLogic.Measure.Enums
+{
+    public enum MeasurementCategory
+    {
+        Regular,
+        Sloped
+    }
+}
