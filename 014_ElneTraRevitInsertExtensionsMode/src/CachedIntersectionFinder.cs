@@ -1,20 +1,12 @@
-using ElneTra.MepUtils;
 using ElneTra.Revit.InsertExtensions.Model.Base;
 using ElneTra.Revit.InsertExtensions.Searching.ElementSearchers;
-using ELNETRA.Geometry;
-using ELNETRA.Geometry.LiteGeom;
+using ElneTra.Geometry;
 using Autodesk.Revit.DB;
 using ElneTra.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Rules;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ElneTra.Revit.Extentions.Document;
-using ElneTra.Revit.InsertExtensions.Searching.IntersectionsAdapters;
-using Point = ELNETRA.Geometry.LiteGeom.Point;
-using Vector = ELNETRA.Geometry.LiteGeom.Vector;
 using Plane = Autodesk.Revit.DB.Plane;
-using ELNETRA.Geometry.LiteGeom.Extentions.Line;
-using ELNETRA.Geometry.LiteGeom.Abstract;
 
 namespace ElneTra.Revit.InsertExtensions.Model
 {
