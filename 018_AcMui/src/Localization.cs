@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
@@ -13,6 +14,8 @@ namespace Ac.Mui
     /// </summary>
     public static class Localization
     {
+        private static readonly ConcurrentDictionary<Assembly, ResourceManager> Resources = new ConcurrentDictionary<Assembly, ResourceManager>();
+
         public static string Language { get; set; } = "en";
 
         /// <summary>Looks the code up in the calling assembly's texts.</summary>
@@ -31,7 +34,8 @@ namespace Ac.Mui
             string text = null;
             try
             {
-                var resources = new ResourceManager(assembly.GetName().Name + ".Mui", assembly) { IgnoreCase = ignoreCase };
+                var resources = Resources.GetOrAdd(assembly, a => new ResourceManager(a.GetName().Name + ".Mui", a));
+                resources.IgnoreCase = ignoreCase;
                 text = resources.GetString(code, CultureInfo.GetCultureInfo(language ?? Language));
             }
             catch (MissingManifestResourceException)
