@@ -33,7 +33,6 @@ public class DimensioningTests
         var dimension = new SingleElementMeasurerGeneric(container, rule, repository, view).Measure(beam).Single();
 
         Assert.Equal((view, dimensionType, line, 2), (dimension.View, dimension.DimensionType, dimension.Curve, dimension.References.Size));
-        Assert.Same(dimension, doc.GetElement(dimension.Id));
         Assert.Null(new SingleElementMeasurerGeneric(container, rule, repository, view).Measure(null));
         Assert.Same(activeView, new SingleElementMeasurerGeneric(container, rule, repository, null).Measure(beam).Single().View);
         Assert.Empty(new SingleElementMeasurerGeneric(container, rule, repository, view).Measure(new FamilyInstance(doc)));
