@@ -10,9 +10,7 @@ public static class LineExtensions
     /// </summary>
     public static Line MoveTo(this Line line, XYZ point)
     {
-        XYZ start = line.GetEndPoint(0);
-        XYZ toPoint = point - start;
-        XYZ offset = toPoint - line.Direction * toPoint.DotProduct(line.Direction);
-        return Line.CreateBound(start + offset, line.GetEndPoint(1) + offset);
+        XYZ offset = LineUtils.GetOffsetTo(line, point);
+        return Line.CreateBound(line.GetEndPoint(0) + offset, line.GetEndPoint(1) + offset);
     }
 }

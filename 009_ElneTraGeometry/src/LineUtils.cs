@@ -11,6 +11,15 @@ public static class LineUtils
     {
         return x.GetEndPoint(0).IsAlmostEqualTo(y.GetEndPoint(0)) && x.GetEndPoint(1).IsAlmostEqualTo(y.GetEndPoint(1));
     }
+
+    /// <summary>
+    /// The vector from the line, taken as unbounded, to the point, square to the line.
+    /// </summary>
+    public static XYZ GetOffsetTo(Line line, XYZ point)
+    {
+        XYZ toPoint = point - line.GetEndPoint(0);
+        return toPoint - line.Direction * toPoint.DotProduct(line.Direction);
+    }
 }
 
 public static class CurveUtils

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Autodesk.Revit.DB;
+using ElneTra.Geometry;
 using ElneTra.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Rules;
 using ElneTra.Revit.InsertExtensions.Model.Base;
 using ElneTra.Revit.InsertExtensions.Searching.ElementSearchers;
@@ -43,8 +44,7 @@ namespace ElneTra.Revit.InsertExtensions.Model
                     if (parameter < 0 || parameter > 1)
                         continue;
                     XYZ point = start + (end - start) * parameter;
-                    XYZ fromLine = point - intersectionLine.GetEndPoint(0);
-                    fromLine = fromLine - intersectionLine.Direction * fromLine.DotProduct(intersectionLine.Direction);
+                    XYZ fromLine = LineUtils.GetOffsetTo(intersectionLine, point);
                     if (intersectionSearchDirections.Any(direction => fromLine.DotProduct(direction) > 1e-9))
                     {
                         yield return Tuple.Create(found.Item1, found.Item2, Line.CreateBound(start, end), point, intersectionLine);
