@@ -61,4 +61,17 @@ public class IntersectionTests
         Assert.True(result.Item3.GetEndPoint(0).IsAlmostEqualTo(new XYZ(5, 0, 0)) && result.Item3.GetEndPoint(1).IsAlmostEqualTo(new XYZ(5, 10, 0)));
         Assert.True(result.Item4.IsAlmostEqualTo(new XYZ(5, 4, 0)));
     }
+
+    [Fact]
+    public void Finder_KeepsAnElementThatEndsOnThePlane()
+    {
+        var doc = new Document();
+        var searcher = new CountingSearcher();
+        searcher.Found.Add(Tuple.Create(Stud(doc, 0.7), Transform.CreateTranslation(new XYZ(5, 0.1, 0))));
+        var planes = new List<Plane> { Plane.CreateByNormalAndOrigin(new XYZ(0, 1, 0), new XYZ(0, 0.8, 0)) };
+
+        var found = new Finder(searcher).Full(Line.CreateBound(XYZ.Zero, new XYZ(0, 1, 0)), planes, new List<XYZ> { new XYZ(1, 0, 0) });
+
+        Assert.Single(found);
+    }
 }

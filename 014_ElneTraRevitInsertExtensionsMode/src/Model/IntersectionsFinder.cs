@@ -24,8 +24,9 @@ namespace ElneTra.Revit.InsertExtensions.Model
 
         /// <summary>
         /// Each element of the searcher whose location line, moved by its transform, crosses one of
-        /// the planes within its length, at a point lying from the intersection line along one of
-        /// the directions: (element, transform, moved line, crossing point, intersection line).
+        /// the planes within its length, ends included, at a point lying from the intersection line
+        /// along one of the directions: (element, transform, moved line, crossing point, intersection
+        /// line).
         /// </summary>
         protected virtual IEnumerable<Tuple<Element, Transform, Line, XYZ, Line>> GetIntesectingElements(Line intersectionLine, List<Plane> elementPlanes, List<XYZ> intersectionSearchDirections)
         {
@@ -41,7 +42,7 @@ namespace ElneTra.Revit.InsertExtensions.Model
                     if (Math.Abs(along) < 1e-9)
                         continue;
                     double parameter = plane.Normal.DotProduct(plane.Origin - start) / along;
-                    if (parameter < 0 || parameter > 1)
+                    if (parameter < -1e-9 || parameter > 1 + 1e-9)
                         continue;
                     XYZ point = start + (end - start) * parameter;
                     XYZ fromLine = LineUtils.GetOffsetTo(intersectionLine, point);
