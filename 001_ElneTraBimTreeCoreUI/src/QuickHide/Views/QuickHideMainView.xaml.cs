@@ -3,7 +3,6 @@ using System.Windows.Controls;
 
 namespace ElneTra.BimTreeCore.UI.QuickHide.Views
 {
-    using System.ComponentModel;
     using ElneTra.BimTreeCore.ViewModels.BIM;
     using ElneTra.Wpf.Extensions.Base;
     using ElneTra.Wpf.Preload;
@@ -34,7 +33,7 @@ namespace ElneTra.BimTreeCore.UI.QuickHide.Views
             this.DataContext = bimModel;
             if (bimModel.ParentView == null)
             {
-                ((QuickHideRepresenterModel)this.DataContext).ViewLoaded();
+                bimModel.ViewLoaded();
             }
         }
 
@@ -42,7 +41,7 @@ namespace ElneTra.BimTreeCore.UI.QuickHide.Views
         {
             // DataContext is null if Loaded comes before SetModel; the handler is detached either
             // way, so this path never retries.
-            if (((QuickHideRepresenterModel)this.DataContext) != null)
+            if (this.DataContext != null)
             {
                 ((QuickHideRepresenterModel)this.DataContext).ViewLoaded();
             }
