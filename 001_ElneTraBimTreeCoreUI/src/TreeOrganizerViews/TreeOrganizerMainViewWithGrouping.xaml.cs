@@ -5,10 +5,8 @@ namespace ElneTra.BimTreeCore.UI.TreeOrganizerViews;
 
 
 
-using System.Windows.Controls;
 
 
-using System.ComponentModel;
 
 
 using ElneTra.Wpf.Extensions.Base;
