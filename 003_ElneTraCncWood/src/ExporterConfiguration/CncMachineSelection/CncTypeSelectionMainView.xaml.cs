@@ -13,7 +13,7 @@ namespace ElneTra.CncWood.ExporterConfiguration.CncMachineSelection
       DataContext = viewModel;
 
       Closing += ViewClosing;
-      Loaded += OptionsMainView_Loaded;
+      Loaded += MainView_Loaded;
 
       viewModel.Close += CloseView;
 
@@ -25,14 +25,14 @@ namespace ElneTra.CncWood.ExporterConfiguration.CncMachineSelection
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
-    private void OptionsMainView_Loaded(object sender, System.Windows.RoutedEventArgs e)
+    private void MainView_Loaded(object sender, System.Windows.RoutedEventArgs e)
     {
       var vm = (CncTypeSelectionMainViewModel)DataContext;
       vm.ViewLoaded();
 
       // Detached after the first run so ViewLoaded is called only once, even if Loaded fires
       // again.
-      Loaded -= OptionsMainView_Loaded;
+      Loaded -= MainView_Loaded;
     }
 
     /// <summary>
